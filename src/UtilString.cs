@@ -68,7 +68,7 @@ namespace DllUtil {
             {
                 return null;
             }
-            String strRe = str[0] as String;
+            String strRe = Convert.ToString(str[0]);
             for(int i=1; i<str.Length; i++)
             {
                 strRe = strRe + DivSign.DivStrArrOne + str[i];

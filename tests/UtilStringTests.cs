@@ -26,6 +26,12 @@ namespace DllUtil.Tests {
         }
 
         [Fact]
+        public void JoinsObjectArrayWhoseFirstElementIsNoString()
+        {
+            Assert.Equal("1<SP1>b<SP1>3", UtilString.TransObjectArrayToStr(new Object[] { 1, "b", 3 }));
+        }
+
+        [Fact]
         public void TableToStringAndOneRow()
         {
             String[,] table = { { "a", "b" }, { "c", "d" } };
