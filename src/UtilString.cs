@@ -68,7 +68,7 @@ namespace DllUtil {
             {
                 return null;
             }
-            String strRe = Convert.ToString(str[0]);
+            String strRe = str.Length == 0 ? "" : Convert.ToString(str[0]);
             for(int i=1; i<str.Length; i++)
             {
                 strRe = strRe + DivSign.DivStrArrOne + str[i];
@@ -82,7 +82,7 @@ namespace DllUtil {
             {
                 return null;
             }
-            String strRe = str[0] as String;
+            String strRe = str.Length == 0 ? "" : str[0] as String;
             for (int i = 1; i < str.Length; i++)
             {
                 strRe = strRe + DivSign.DivStrArrOne + str[i];
@@ -96,7 +96,7 @@ namespace DllUtil {
             {
                 return null;
             }
-            String strRe = TransArrayToStr(GetStrArrayFromTwoDimStrArray(str, 0));
+            String strRe = str.GetLength(0) == 0 ? "" : TransArrayToStr(GetStrArrayFromTwoDimStrArray(str, 0));
             for (int i = 1; i < str.GetLength(0); i++)
             {
                 strRe = strRe + DivSign.DivStrArrTwo + TransArrayToStr(GetStrArrayFromTwoDimStrArray(str, i));
