@@ -10,7 +10,7 @@ namespace DllUtil {
             }
 
             try {
-                double a = Convert.ToDouble(num);
+                Convert.ToDouble(num);
                 return true;
             }catch {
                 return false;
@@ -82,7 +82,7 @@ namespace DllUtil {
             {
                 return null;
             }
-            String strRe = str.Length == 0 ? "" : str[0] as String;
+            String strRe = str.Length == 0 ? "" : str[0];
             for (int i = 1; i < str.Length; i++)
             {
                 strRe = strRe + DivSign.DivStrArrOne + str[i];
