@@ -42,8 +42,7 @@ namespace DllUtil {
             {
                 return null;
             }
-            String[] strArr = str.Split(spChar);
-            return strArr;
+            return str.Split(spChar);
         }
 
         public static String[] SplitWithComma(String str,String sp)
@@ -52,15 +51,13 @@ namespace DllUtil {
             {
                 return null;
             }
-            String[] strArr = str.Split(new String[] { sp } , StringSplitOptions.None);
-            return strArr;
+            return str.Split(new String[] { sp } , StringSplitOptions.None);
         }
 
         public static String[] ConvertStrToArray(String str, char split)
-            {
-                  String[] strArr = SplitWithComma(str, split);
-                   return strArr;
-            }
+        {
+            return SplitWithComma(str, split);
+        }
 
         public static String TransObjectArrayToStr(Object[] str)
         {
